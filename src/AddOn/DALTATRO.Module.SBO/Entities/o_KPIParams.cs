@@ -1,0 +1,7 @@
+namespace DALTATRO.Module.SBO.Entities;
+
+public class KPIParams
+{
+  public string? KPICode { get; set; }
+  public string? KPIName { get; set; }
+}

@@ -1,0 +1,86 @@
+using DALTATRO.Module.SBO.Enums;
+
+namespace DALTATRO.Module.SBO.Entities;
+
+public class LandedCost_ItemLine
+{
+  public int? DocEntry { get; set; }
+  public int? LineNumber { get; set; }
+  public LandedCostBaseDocumentTypeEnum? BaseDocumentType { get; set; }
+  public int? BaseEntry { get; set; }
+  public string? Number { get; set; }
+  public string? ItemDescription { get; set; }
+  public double? Quantity { get; set; }
+  public double? BaseDocumentPrice { get; set; }
+  public double? Rate { get; set; }
+  public double? ProjectedCustoms { get; set; }
+  public double? ProjectedCustomsFC { get; set; }
+  public double? Expenditure { get; set; }
+  public double? ExpenditureFC { get; set; }
+  public double? WarehousePrice { get; set; }
+  public double? WarehousePriceFC { get; set; }
+  public double? LineTotal { get; set; }
+  public double? LineTotalFC { get; set; }
+  public double? Volume { get; set; }
+  public int? VolumeUoM { get; set; }
+  public double? Weight1 { get; set; }
+  public int? Weight1UnitCode { get; set; }
+  public double? Weight2 { get; set; }
+  public int? Weight2UnitCode { get; set; }
+  public string? VendorCode { get; set; }
+  public string? Reference { get; set; }
+  public double? FactorWithoutCustoms { get; set; }
+  public double? FactorWithCustoms { get; set; }
+  public string? InventoryUoM { get; set; }
+  public string? BlockNumber { get; set; }
+  public string? ImportLog { get; set; }
+  public string? OriginalWarehouse { get; set; }
+  public string? Warehouse { get; set; }
+  public int? ReleaseNumber { get; set; }
+  public double? VariantCosts { get; set; }
+  public double? FixCosts { get; set; }
+  public double? VariantCostsFC { get; set; }
+  public double? FixCostsFC { get; set; }
+  public double? Customs { get; set; }
+  public double? CustomsFC { get; set; }
+  public double? BaseDocumentValueLineTotal { get; set; }
+  public double? BaseDocumentValueLineTotalFC { get; set; }
+  public double? AllocatedUnitCostsLineTotal { get; set; }
+  public double? AllocatedUnitCostsLineTotalFC { get; set; }
+  public double? CustomsValue { get; set; }
+  public double? CustomsValueFC { get; set; }
+  public double? TotalCosts { get; set; }
+  public double? TotalCostsFC { get; set; }
+  public double? TotalVolume { get; set; }
+  public int? BaseLine { get; set; }
+  public double? TotalLineProjectedCustoms { get; set; }
+  public double? AllocatedCostsLineTotal { get; set; }
+  public double? FOBandIncludedCosts { get; set; }
+  public double? FOBandIncludedCostsFC { get; set; }
+  public string? Project { get; set; }
+  public string? DistributionRule { get; set; }
+  public string? DistributionRule2 { get; set; }
+  public string? DistributionRule3 { get; set; }
+  public string? DistributionRule4 { get; set; }
+  public string? DistributionRule5 { get; set; }
+  public int? PriceList { get; set; }
+  public BoYesNoEnum? AutomaticExpenditure { get; set; }
+  public BoYesNoEnum? InventoryValuation { get; set; }
+  public int? OriginLine { get; set; }
+  public string? Currency { get; set; }
+  public double? CustomsGroupRate { get; set; }
+  public string? VatGroup { get; set; }
+  public double? VatPercent { get; set; }
+  public double? ExciseSum { get; set; }
+  public double? ExciseSumFC { get; set; }
+  public BoYesNoEnum? ExciseAffectStock { get; set; }
+  public double? CustomsCost { get; set; }
+  public double? CustomsCostFC { get; set; }
+  public BoYesNoEnum? CustomsAffectStock { get; set; }
+  public double? CustomsVat { get; set; }
+  public double? CustomsVatFC { get; set; }
+  public BoYesNoEnum? CustomsVatAffectStock { get; set; }
+  public string? CCDNumber { get; set; }
+  public double? CorrectedBaseDocumentValue { get; set; }
+  public double? CorrectedBaseDocumentValueFC { get; set; }
+}

@@ -1,0 +1,5 @@
+namespace DALTATRO.Module.SBO.Entities;
+public class SQLQueryParams
+{
+    public string? SqlCode { get; set; }
+}

@@ -1,0 +1,7 @@
+namespace DALTATRO.Module.SBO.Entities;
+public class SQLQueryResult
+{
+    #region Properties
+    public string? SqlText { get; set; }
+    #endregion
+}

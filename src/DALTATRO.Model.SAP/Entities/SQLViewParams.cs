@@ -1,0 +1,7 @@
+namespace DALTATRO.Module.SBO.Entities;
+public class SQLViewParams
+{
+    #region Properties
+    public string? Name { get; set; }
+    #endregion
+}

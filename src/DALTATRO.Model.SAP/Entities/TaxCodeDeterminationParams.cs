@@ -1,0 +1,5 @@
+namespace DALTATRO.Module.SBO.Entities;
+public class TaxCodeDeterminationParams
+{
+    public int? DocEntry { get; set; }
+}

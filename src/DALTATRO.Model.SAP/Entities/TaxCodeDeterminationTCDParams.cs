@@ -1,0 +1,5 @@
+namespace DALTATRO.Module.SBO.Entities;
+public class TaxCodeDeterminationTCDParams
+{
+    public int? AbsId { get; set; }
+}

@@ -1,0 +1,7 @@
+namespace DALTATRO.Module.SBO.Entities;
+ public class TaxExemptReasonParams
+{
+    #region Properties
+    public string Code { get; set; }
+    #endregion
+}

@@ -1,0 +1,89 @@
+namespace DALTATRO.Module.SBO.Entities;
+
+using DALTATRO.Module.SBO.Enums;
+using System;
+
+public class GLAccountAdvancedRule
+{
+    public int AbsoluteEntry { get; set; }
+    public string Period { get; set; }
+    public DateTime? BeginningofFinancialYear { get; set; }
+    public int? FinancialYear { get; set; }
+    public string PeriodName { get; set; }
+    public BoSubPeriodTypeEnum? SubPeriodType { get; set; }
+    public int? NumberOfPeriods { get; set; }
+    public DateTime? FromPostingDate { get; set; }
+    public DateTime? ToPostingDate { get; set; }
+    public DateTime? FromDueDate { get; set; }
+    public DateTime? ToDueDate { get; set; }
+    public DateTime? FromDocumentDate { get; set; }
+    public DateTime? ToDocumentDate { get; set; }
+    public string ItemCode { get; set; }
+    public int? ItemGroup { get; set; }
+    public string Warehouse { get; set; }
+    public int? BPGroup { get; set; }
+    public string FederalTaxID { get; set; }
+    public string ShipToCountry { get; set; }
+    public string ShipToState { get; set; }
+    public string Description { get; set; }
+    public string Code { get; set; }
+    public GetGLAccountByEnum? GetGLAccountBy { get; set; }
+    public DateTime? FromDate { get; set; }
+    public DateTime? ToDate { get; set; }
+    public string ExpensesAccount { get; set; }
+    public string RevenuesAccount { get; set; }
+    public string ExemptIncomeAcc { get; set; }
+    public string InventoryAccount { get; set; }
+    public string CostAccount { get; set; }
+    public string TransferAccount { get; set; }
+    public string VarienceAccount { get; set; }
+    public string PriceDifferenceAcc { get; set; }
+    public string NegativeInventoryAdjustmentAccount { get; set; }
+    public string DecreasingAccount { get; set; }
+    public string IncreasingAccount { get; set; }
+    public string ReturningAccount { get; set; }
+    public string EURevenuesAccount { get; set; }
+    public string EUExpensesAccount { get; set; }
+    public string ForeignRevenueAcc { get; set; }
+    public string ForeignExpensAcc { get; set; }
+    public string PurchaseAcct { get; set; }
+    public string PAReturnAcct { get; set; }
+    public string PurchaseOffsetAcct { get; set; }
+    public string ExchangeRateDifferencesAcct { get; set; }
+    public string GoodsClearingAcct { get; set; }
+    public string GLDecreaseAcct { get; set; }
+    public string GLIncreaseAcct { get; set; }
+    public string WipAccount { get; set; }
+    public string WipVarianceAccount { get; set; }
+    public string WipOffsetProfitAndLossAccount { get; set; }
+    public string InventoryOffsetProfitAndLossAccount { get; set; }
+    public string StockInflationAdjustAccount { get; set; }
+    public string StockInflationOffsetAccount { get; set; }
+    public string CostInflationAccount { get; set; }
+    public string CostInflationOffsetAccount { get; set; }
+    public string ExpenseClearingAct { get; set; }
+    public string ExpenseOffsettingAccount { get; set; }
+    public string StockInTransitAccount { get; set; }
+    public string ShippedGoodsAccount { get; set; }
+    public string VATInRevenueAccount { get; set; }
+    public string SalesCreditAcc { get; set; }
+    public string PurchaseCreditAcc { get; set; }
+    public string ExemptedCredits { get; set; }
+    public string SalesCreditForeignAcc { get; set; }
+    public string ForeignPurchaseCreditAcc { get; set; }
+    public string SalesCreditEUAcc { get; set; }
+    public string EUPurchaseCreditAcc { get; set; }
+    public string PurchaseBalanceAccount { get; set; }
+    public string WHIncomingCenvatAccount { get; set; }
+    public string WHOutgoingCenvatAccount { get; set; }
+    public BoYesNoEnum? IsActive { get; set; }
+    public BoBusinessPartnerTypes? BusinessPartnerType { get; set; }
+    public string VATGroup { get; set; }
+    public string BPCode { get; set; }
+    public int? Usage { get; set; }
+    public string UDF1 { get; set; }
+    public string UDF2 { get; set; }
+    public string UDF3 { get; set; }
+    public string UDF4 { get; set; }
+    public string UDF5 { get; set; }
+}

@@ -1,0 +1,6 @@
+namespace DALTATRO.Module.SBO.Entities;
+
+public class GendersParams
+{
+    public string Code { get; set; }
+}

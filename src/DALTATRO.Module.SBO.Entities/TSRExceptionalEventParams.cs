@@ -1,0 +1,10 @@
+namespace DALTATRO.Module.SBO.Entities
+{
+    /// <summary>
+    /// TSRExceptionalEventParams
+    /// </summary>
+    public class TSRExceptionalEventParams
+    {
+        public string? Code { get; set; }
+    }
+}

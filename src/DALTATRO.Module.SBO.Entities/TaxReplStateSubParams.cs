@@ -1,0 +1,10 @@
+namespace DALTATRO.Module.SBO.Entities
+{
+    /// <summary>
+    /// TaxReplStateSubParams
+    /// </summary>
+    public class TaxReplStateSubParams
+    {
+        public string State { get; set; }  
+    }
+}

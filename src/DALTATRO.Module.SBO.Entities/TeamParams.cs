@@ -1,0 +1,10 @@
+namespace DALTATRO.Module.SBO.Entities
+{
+    /// <summary>
+    /// TeamParams
+    /// </summary>
+    public class TeamParams
+    {
+        public int? TeamID { get; set; }
+    }
+}

@@ -1,0 +1,12 @@
+using DALTATRO.Module.SBO.Attributes;
+using DALTATRO.Module.SBO.Enums;
+
+namespace DALTATRO.Module.SBO.Entities
+{
+   public class DeductionTaxHierarchyParams
+   {
+      [Parameter("AbsEntry", FilterOperatorBOList.Equal)]
+      public int? AbsEntry { get; set; }
+
+   }
+}

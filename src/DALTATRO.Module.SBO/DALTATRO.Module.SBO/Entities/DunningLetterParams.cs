@@ -1,0 +1,7 @@
+namespace DALTATRO.Module.SBO.Entities
+{
+	public class DunningLetterParams
+	{
+		public int? RowNumber { get; set; }
+	}
+}

@@ -1,0 +1,7 @@
+namespace DALTATRO.Module.SBO.Entities
+{
+	public class EDFMappingInputParams
+	{
+		public string Hash { get; set; }
+	}
+}

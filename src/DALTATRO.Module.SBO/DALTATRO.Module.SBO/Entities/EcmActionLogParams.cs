@@ -1,0 +1,8 @@
+namespace DALTATRO.Module.SBO.Entities
+{
+	public class EcmActionLogParams
+	{
+		public int? ActionID { get; set; }
+		public int? LogID { get; set; }
+	}
+}

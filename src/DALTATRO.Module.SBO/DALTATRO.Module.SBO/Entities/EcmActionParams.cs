@@ -1,0 +1,7 @@
+namespace DALTATRO.Module.SBO.Entities
+{
+	public class EcmActionParams
+	{
+		public int? ActionID { get; set; }
+	}
+}

@@ -1,0 +1,7 @@
+namespace DALTATRO.Module.SBO.Entities
+{
+	public class BOELineParams
+	{
+		public int? BOEKey { get; set; }
+	}
+}

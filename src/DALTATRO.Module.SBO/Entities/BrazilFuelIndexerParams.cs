@@ -1,0 +1,14 @@
+using DALTATRO.Module.SBO.Enums;
+
+namespace DALTATRO.Module.SBO.Entities;
+
+/// <summary>
+/// Represents the fuel indexer params object in SAP Business One.
+/// </summary>
+public class BrazilFuelIndexerParams
+{
+    public Int32? FuelID { get; set; }
+    public Int32? FuelGroupCode { get; set; }
+    public String FuelCode { get; set; }
+    public String Description { get; set; }
+}

@@ -1,0 +1,7 @@
+namespace DALTATRO.Module.SBO.Entities
+{
+    public class CIGCodeParams
+    {
+        public int? AbsEntry { get; set; }
+    }
+}

@@ -1,0 +1,8 @@
+namespace DALTATRO.Module.SBO.Entities
+{
+    public class COMPITEMParams
+    {
+        public string Code { get; set; }
+
+    }
+}

@@ -1,0 +1,7 @@
+namespace DALTATRO.Module.SBO.Entities
+{
+    public class ChartOfAccountParams
+    {
+        public string Code { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace DALTATRO.Module.SBO.Entities
+{
+    public class ChecksforPaymentParams
+    {
+        public int? CheckKey { get; set; }
+    }
+}

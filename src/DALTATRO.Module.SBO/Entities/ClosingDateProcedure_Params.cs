@@ -1,0 +1,7 @@
+namespace DALTATRO.Module.SBO.Entities
+{
+    public class ClosingDateProcedureParams
+    {
+        public int? ClosingDateNum { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace DALTATRO.Module.SBO.Entities
+{
+    public class CommissionGroupParams
+    {
+        public int? CommissionGroupCode { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace DALTATRO.Module.SBO.Entities
+{
+    public class CostCenterTypeParams
+    {
+        public string CostCenterTypeCode { get; set; }
+    }
+}

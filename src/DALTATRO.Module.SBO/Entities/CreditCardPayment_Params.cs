@@ -1,0 +1,7 @@
+namespace DALTATRO.Module.SBO.Entities
+{
+    public class CreditCardPaymentParams
+    {
+        public string DueDateCode { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace DALTATRO.Module.SBO.Entities
+{
+    public class CreditCardParams
+    {
+        public int? CreditCardCode { get; set; }
+    }
+}

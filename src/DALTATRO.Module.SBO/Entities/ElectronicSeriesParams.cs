@@ -1,0 +1,7 @@
+namespace DALTATRO.Module.SBO.Entities
+{
+    public class ElectronicSeriesParams
+    {
+        public int? ElectronicSeries { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace DALTATRO.Module.SBO.Entities
+{
+    public class EmployeeIDType
+    {
+        public string IDType { get; set; }
+    }
+}

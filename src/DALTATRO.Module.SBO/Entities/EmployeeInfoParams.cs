@@ -1,0 +1,7 @@
+namespace DALTATRO.Module.SBO.Entities
+{
+    public class EmployeeInfoParams
+    {
+        public int? EmployeeID { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace DALTATRO.Module.SBO.Entities
+{
+    public class EmployeeTransferParams
+    {
+        public int? TransferID { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace DALTATRO.Module.SBO.Entities
+{
+    public class ExceptionalEventParams
+    {
+        public string Code { get; set; }
+    }
+}

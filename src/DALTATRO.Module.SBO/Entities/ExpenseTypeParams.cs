@@ -1,0 +1,7 @@
+namespace DALTATRO.Module.SBO.Entities
+{
+    public class ExpenseTypeParams
+    {
+        public string ExpenseType { get; set; }
+    }
+}

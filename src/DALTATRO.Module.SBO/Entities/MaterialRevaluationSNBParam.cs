@@ -1,0 +1,6 @@
+namespace DALTATRO.Module.SBO.Entities;   
+
+public class MaterialRevaluationSNBParam
+{
+    public string? ItemCode { get; set; }
+}

@@ -1,0 +1,8 @@
+namespace DALTATRO.Module.SBO.Entities
+{
+    public class PMC_SubprojectTypeData
+    {
+        public int? SubprojectTypeID { get; set; }
+        public string SubprojectTypeName { get; set; }
+    }
+}

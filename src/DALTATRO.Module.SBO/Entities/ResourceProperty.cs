@@ -1,0 +1,7 @@
+namespace DALTATRO.Module.SBO.Entities;
+
+public class ResourceProperty
+{
+    public int Code { get; set; }
+    public string Name { get; set; }
+}

@@ -1,0 +1,7 @@
+namespace DALTATRO.Module.SBO.Entities;
+
+public class SalesOpportunitySourceSetupParams
+{
+    public int? SequenceNo { get; set; }
+    public string Description { get; set; }
+}

@@ -1,0 +1,7 @@
+namespace DALTATRO.Module.SBO.Entities
+{
+    public class SerialNumberDetailParams
+    {
+        public int? DocEntry { get; set; }
+    }
+}

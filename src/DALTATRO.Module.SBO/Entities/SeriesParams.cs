@@ -1,0 +1,7 @@
+namespace DALTATRO.Module.SBO.Entities
+{
+    public class SeriesParams
+    {
+        public int? Series { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace DALTATRO.Module.SBO.Entities
+{
+    public class ServiceAppReportContent
+    {
+        public string? ReportContent { get; set; }
+    }
+}

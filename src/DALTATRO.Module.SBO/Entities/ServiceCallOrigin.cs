@@ -1,0 +1,10 @@
+namespace DALTATRO.Module.SBO.Entities
+{
+    public class ServiceCallOrigin
+    {
+        public int OriginID { get; set; }
+        public string? Name { get; set; }
+        public string? Description { get; set; }
+        public Enums.BoYesNoEnum? Active { get; set; }
+    }
+}

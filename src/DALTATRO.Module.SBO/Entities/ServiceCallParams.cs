@@ -1,0 +1,7 @@
+namespace DALTATRO.Module.SBO.Entities
+{
+    public class ServiceCallParams
+    {
+        public int? ServiceCallID { get; set; }
+    }
+}

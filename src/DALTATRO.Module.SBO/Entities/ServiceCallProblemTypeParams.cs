@@ -1,0 +1,8 @@
+namespace DALTATRO.Module.SBO.Entities
+{
+    public class ServiceCallProblemTypeParams
+    {
+        public int? ProblemTypeID { get; set; }
+        public string? Name { get; set; }
+    }
+}

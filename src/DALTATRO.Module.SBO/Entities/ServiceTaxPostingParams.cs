@@ -1,0 +1,7 @@
+namespace DALTATRO.Module.SBO.Entities
+{
+    public class ServiceTaxPostingParams
+    {
+        public int? DocEntry { get; set; }
+    }
+}

@@ -1,0 +1,8 @@
+namespace DALTATRO.Module.SBO.Entities
+{
+    public class SingleUserConnection
+    {
+        public int Code { get; set; }
+        public Enums.SingleUserConnectionActionEnum? Action { get; set; }
+    }
+}

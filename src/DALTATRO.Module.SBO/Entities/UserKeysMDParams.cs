@@ -1,0 +1,7 @@
+namespace DALTATRO.Module.SBO.Entities;
+
+public class UserKeysMDParams
+{
+    public string TableName { get; set; }
+    public int? KeyIndex { get; set; }
+}

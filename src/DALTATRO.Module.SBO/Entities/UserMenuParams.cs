@@ -1,0 +1,6 @@
+namespace DALTATRO.Module.SBO.Entities;
+
+public class UserMenuParams
+{
+    public int? UserID { get; set; }
+}

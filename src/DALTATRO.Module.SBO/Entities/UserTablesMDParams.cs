@@ -1,0 +1,6 @@
+namespace DALTATRO.Module.SBO.Entities;
+
+public class UserTablesMDParams
+{
+    public string TableName { get; set; }
+}

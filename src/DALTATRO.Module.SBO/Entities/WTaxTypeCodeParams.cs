@@ -1,0 +1,7 @@
+namespace DALTATRO.Module.SBO.Entities
+{
+	public class WTaxTypeCodeParams
+	{
+		public int? Code { get; set; }
+	}
+}

@@ -1,0 +1,11 @@
+using System;
+
+namespace DALTATRO.Module.SBO.Entities
+{
+	public class WebClientVariantGroupBy
+	{
+		public string Guid { get; set; }
+		public int? Order { get; set; }
+		public string ColumnName { get; set; }
+	}
+}

@@ -1,0 +1,7 @@
+namespace DALTATRO.Module.SBO.Entities
+{
+	public class WeightMeasureParams
+	{
+		public int? UnitCode { get; set; }
+	}
+}

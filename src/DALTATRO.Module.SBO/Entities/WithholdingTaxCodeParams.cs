@@ -1,0 +1,7 @@
+namespace DALTATRO.Module.SBO.Entities
+{
+	public class WithholdingTaxCodeParams
+	{
+		public string WTCode { get; set; }
+	}
+}

@@ -1,0 +1,8 @@
+namespace DALTATRO.Module.SBO.Enums
+{
+    public enum BoCockpitTypeEnum
+    {
+        cptt_UserCockpit = 0,
+        cptt_TemplateCockpit = 1
+    }
+}

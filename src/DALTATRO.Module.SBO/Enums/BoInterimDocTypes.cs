@@ -1,0 +1,8 @@
+namespace DALTATRO.Module.SBO.Enums;
+
+public enum BoInterimDocTypes
+{
+    boidt_None,
+    boidt_ExchangeRate,
+    boidt_CashDiscount
+}

@@ -1,0 +1,11 @@
+namespace DALTATRO.Module.SBO.Enums;
+
+public enum BoItemTreeTypes
+{
+    iNotATree,
+    iAssemblyTree,
+    iSalesTree,
+    iProductionTree,
+    iTemplateTree,
+    iIngredient
+}

@@ -1,0 +1,10 @@
+namespace DALTATRO.Module.SBO.Enums;
+
+public enum BoPictureSizeEnum
+{
+    rlpsOriginalSize,
+    rlpsFitFieldSizeNonProportionally,
+    rlpsFitFieldSizeProportionally,
+    rlpsFitFieldHeight,
+    rlpsFitFieldWidth
+}

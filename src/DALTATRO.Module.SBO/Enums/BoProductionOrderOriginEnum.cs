@@ -1,0 +1,9 @@
+namespace DALTATRO.Module.SBO.Enums;
+
+public enum BoProductionOrderOriginEnum
+{
+    bopooManual,
+    bopooMRP,
+    bopooSalesOrder,
+    bopooProductionOrder
+}

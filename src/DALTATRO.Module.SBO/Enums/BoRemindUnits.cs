@@ -1,0 +1,8 @@
+namespace DALTATRO.Module.SBO.Enums;
+
+public enum BoRemindUnits
+{
+    reu_Days,
+    reu_Weeks,
+    reu_Month
+}

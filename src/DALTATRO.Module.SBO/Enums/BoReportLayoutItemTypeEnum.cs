@@ -1,0 +1,15 @@
+namespace DALTATRO.Module.SBO.Enums;
+
+public enum BoReportLayoutItemTypeEnum
+{
+    rlitPageHeader,
+    rlitStartOfReport,
+    rlitRepetitiveAreaHeader,
+    rlitRepetitiveArea,
+    rlitRepetitiveAreaFooter,
+    rlitEndOfReport,
+    rlitPageFooter,
+    rlitTextField,
+    rlitPictureField,
+    rlitUserField
+}

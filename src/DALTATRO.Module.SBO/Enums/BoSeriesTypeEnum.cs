@@ -1,0 +1,9 @@
+namespace DALTATRO.Module.SBO.Enums;
+
+public enum BoSeriesTypeEnum
+{
+    stDocument,
+    stBusinessPartner,
+    stItem,
+    stResource
+}

@@ -1,0 +1,8 @@
+namespace DALTATRO.Module.SBO.Enums;
+
+public enum BoSoClosedInTypes
+{
+    sos_Months,
+    sos_Weeks,
+    sos_Days
+}

@@ -1,0 +1,8 @@
+namespace DALTATRO.Module.SBO.Enums;
+
+public enum BoSoOsStatus
+{
+    sos_Open,
+    sos_Missed,
+    sos_Sold
+}

@@ -1,0 +1,7 @@
+namespace DALTATRO.Module.SBO.Enums;
+
+public enum BoSoStatus
+{
+    so_Open,
+    so_Closed
+}

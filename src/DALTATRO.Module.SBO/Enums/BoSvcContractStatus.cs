@@ -1,0 +1,9 @@
+namespace DALTATRO.Module.SBO.Enums;
+
+public enum BoSvcContractStatus
+{
+    scs_Approved,
+    scs_Frozen,
+    scs_Draft,
+    scs_Terminated
+}

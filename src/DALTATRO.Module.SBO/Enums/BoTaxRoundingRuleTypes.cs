@@ -1,0 +1,9 @@
+namespace DALTATRO.Module.SBO.Enums;
+
+public enum BoTaxRoundingRuleTypes
+{
+    trr_RoundDown,
+    trr_RoundUp,
+    trr_RoundOff,
+    trr_CompanyDefault
+}

@@ -1,0 +1,7 @@
+namespace DALTATRO.Module.SBO.Enums;
+
+public enum BoTimeTemplate
+{
+    tt_24H,
+    tt_12H
+}

@@ -1,0 +1,7 @@
+namespace DALTATRO.Module.SBO.Enums;
+
+public enum BoUPTOptions
+{
+    bou_FullNone,
+    bou_FullReadNone
+}

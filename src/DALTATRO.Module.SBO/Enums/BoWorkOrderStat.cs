@@ -1,0 +1,8 @@
+namespace DALTATRO.Module.SBO.Enums;
+
+public enum BoWorkOrderStat
+{
+    wk_ProductComplete,
+    wk_WorkInstruction,
+    wk_WorkOrder
+}

@@ -1,0 +1,7 @@
+namespace DALTATRO.Module.SBO.Enums;
+
+public enum BoYesNoEnum
+{
+    tNO,
+    tYES
+}

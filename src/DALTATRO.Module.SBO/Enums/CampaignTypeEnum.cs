@@ -1,0 +1,13 @@
+namespace DALTATRO.Module.SBO.Enums;
+
+public enum CampaignTypeEnum
+{
+    ctEmail,
+    ctMail,
+    ctFax,
+    ctPhoneCall,
+    ctMeeting,
+    ctSMS,
+    ctWeb,
+    ctOthers
+}

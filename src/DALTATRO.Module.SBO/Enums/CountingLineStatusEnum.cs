@@ -1,0 +1,7 @@
+namespace DALTATRO.Module.SBO.Enums;
+
+public enum CountingLineStatusEnum
+{
+    clsOpen,
+    clsClosed
+}

@@ -1,0 +1,8 @@
+namespace DALTATRO.Module.SBO.Enums;
+
+public enum DepreciationRoundingMethodEnum
+{
+    drmTruncate,
+    drmRoundUp,
+    drmRoundDown
+}

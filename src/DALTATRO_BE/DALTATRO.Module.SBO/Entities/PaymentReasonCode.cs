@@ -1,0 +1,7 @@
+namespace DALTATRO.Module.SBO.Entities
+{
+    public class PaymentReasonCode
+    {
+        public string Code { get; set; }
+    }
+}

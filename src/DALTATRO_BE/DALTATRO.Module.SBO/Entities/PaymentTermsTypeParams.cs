@@ -1,0 +1,7 @@
+namespace DALTATRO.Module.SBO.Entities
+{
+    public class PaymentTermsTypeParams
+    {
+        public int? GroupNumber { get; set; }
+    }
+}

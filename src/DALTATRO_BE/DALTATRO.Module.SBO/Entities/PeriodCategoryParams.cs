@@ -1,0 +1,7 @@
+namespace DALTATRO.Module.SBO.Entities
+{
+    public class PeriodCategoryParams
+    {   
+        public int? AbsoluteEntry { get; set; }
+    }
+}

@@ -1,0 +1,11 @@
+using DALTATRO.Extensions.Client.Models;
+using DALTATRO.Module.SBO.Enums;
+
+namespace DALTATRO.Module.SBO.Entities
+{
+    public class AlertManagementDocument
+    {
+        public AlertManagementDocumentEnum? Document { get; set; }
+        public BoYesNoEnum? Active { get; set; }
+    }
+}

@@ -1,0 +1,12 @@
+using DALTATRO.Extensions.Client.Models;
+using DALTATRO.Module.SBO.Enums;
+
+namespace DALTATRO.Module.SBO.Entities
+{
+    public class ApprovalTemplateStage
+    {
+        public int? SortID { get; set; }
+        public int? ApprovalStageCode { get; set; }
+        public string Remarks { get; set; }
+    }
+}

@@ -1,0 +1,11 @@
+using DALTATRO.Extensions.Client.Models;
+using DALTATRO.Module.SBO.Enums;
+
+namespace DALTATRO.Module.SBO.Entities
+{
+    public class BankChargesAllocationCodeParams
+    {
+        public string Code { get; set; }
+        public string Description { get; set; }
+    }
+}

@@ -1,0 +1,11 @@
+using DALTATRO.Extensions.Client.Models;
+using DALTATRO.Module.SBO.Enums;
+
+namespace DALTATRO.Module.SBO.Entities
+{
+    public class BankPageParams
+    {
+        public string AccountCode { get; set; }
+        public int? Sequence { get; set; }
+    }
+}

@@ -1,0 +1,12 @@
+using DALTATRO.Extensions.Client.Models;
+using DALTATRO.Module.SBO.Enums;
+
+namespace DALTATRO.Module.SBO.Entities
+{
+    public class AFEFceAPCheckECM2Entry
+    {
+        public int? AbsEntry { get; set; }
+        public string GUID { get; set; }
+        public string Code { get; set; }
+    }
+}

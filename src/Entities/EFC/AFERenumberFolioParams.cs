@@ -1,0 +1,11 @@
+using DALTATRO.Extensions.Client.Models;
+using DALTATRO.Module.SBO.Enums;
+
+namespace DALTATRO.Module.SBO.Entities
+{
+    public class AFERenumberFolioParams
+    {
+        public int? AbsEntry { get; set; }
+        public int? NewFolioNumber { get; set; }
+    }
+}

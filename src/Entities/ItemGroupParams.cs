@@ -1,0 +1,7 @@
+namespace DALTATRO.Module.SBO.Entities
+{
+    public class ItemGroupParams
+    {
+        public int? Number { get; set; }
+    }
+}

@@ -1,0 +1,8 @@
+namespace DALTATRO.Module.SBO.Entities
+{
+    public class ItemLocalizationInfo
+    {
+        public string? ItemCode { get; set; }
+        public string? IncomeNature { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace DALTATRO.Module.SBO.Entities
+{
+    public class ItemParams
+    {
+        public string? ItemCode { get; set; }
+    }
+}

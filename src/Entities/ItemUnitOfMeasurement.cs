@@ -1,0 +1,32 @@
+using DALTATRO.Module.SBO.Enums;
+using System.Collections.Generic;
+
+namespace DALTATRO.Module.SBO.Entities
+{
+    public class ItemUnitOfMeasurement
+    {
+        public ItemUoMTypeEnum? UoMType { get; set; }
+        public int? UoMEntry { get; set; }
+        public int? DefaultBarcode { get; set; }
+        public int? DefaultPackage { get; set; }
+        public double? Length1 { get; set; }
+        public int? Length1Unit { get; set; }
+        public double? Length2 { get; set; }
+        public int? Length2Unit { get; set; }
+        public double? Width1 { get; set; }
+        public int? Width1Unit { get; set; }
+        public double? Width2 { get; set; }
+        public int? Width2Unit { get; set; }
+        public double? Height1 { get; set; }
+        public int? Height1Unit { get; set; }
+        public double? Height2 { get; set; }
+        public int? Height2Unit { get; set; }
+        public double? Volume { get; set; }
+        public int? VolumeUnit { get; set; }
+        public double? Weight1 { get; set; }
+        public int? Weight1Unit { get; set; }
+        public double? Weight2 { get; set; }
+        public int? Weight2Unit { get; set; }
+        public List<ItemUoMPackage>? ItemUoMPackageCollection { get; set; }
+    }
+}

@@ -1,0 +1,6 @@
+namespace DALTATRO.Module.SBO.Entities;
+
+public class ResourceParams
+{
+    public string Code { get; set; }
+}

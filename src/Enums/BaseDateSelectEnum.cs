@@ -1,0 +1,7 @@
+namespace DALTATRO.Module.SBO.Enums
+{
+    public enum BaseDateSelectEnum
+    {
+        bdsFromDueDate = 0, bdsFromLastDunningRun = 1
+    }
+}

@@ -1,0 +1,7 @@
+namespace DALTATRO.Module.SBO.Enums
+{
+    public enum BinActionTypeEnum
+    {
+        batToWarehouse = 0,batFromWarehouse = 1
+    }
+}

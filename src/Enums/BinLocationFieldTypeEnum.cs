@@ -1,0 +1,7 @@
+namespace DALTATRO.Module.SBO.Enums
+{
+    public enum BinLocationFieldTypeEnum
+    {
+        blftWarehouseSublevel = 0,blftBinLocationAttribute = 1
+    }
+}

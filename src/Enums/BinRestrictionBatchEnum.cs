@@ -1,0 +1,7 @@
+namespace DALTATRO.Module.SBO.Enums
+{
+    public enum BinRestrictionBatchEnum
+    {
+        brbNoRestrictions = 0,brbSingleBatch = 1
+    }
+}

@@ -1,0 +1,8 @@
+namespace DALTATRO.Module.SBO.Enums
+{
+    public enum BlanketAgreementBPTypeEnum
+    {
+
+        atCustomer = 0,atVendor = 1
+    }
+}

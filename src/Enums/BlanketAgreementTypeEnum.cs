@@ -1,0 +1,8 @@
+namespace DALTATRO.Module.SBO.Enums
+{
+    public enum BlanketAgreementTypeEnum
+    {
+        atGeneral = 0,
+        atSpecific = 1
+    }
+}

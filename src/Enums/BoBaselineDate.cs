@@ -1,0 +1,7 @@
+namespace DALTATRO.Module.SBO.Enums
+{
+    public enum BoBaselineDate
+    {
+        bld_PostingDate = 0, bld_SystemDate = 1, bld_TaxDate = 2, bld_ClosingDate = 3
+    }
+}

@@ -1,0 +1,13 @@
+namespace DALTATRO.Module.SBO.Enums
+{
+    public enum BoBoeStatus
+    {
+        boes_Created = 0,
+        boes_Sent = 1,
+        boes_Deposited = 2,
+        boes_Paid = 3,
+        boes_Cancelled = 4,
+        boes_Closed = 5,
+        boes_Failed = 6
+    }
+}

@@ -1,0 +1,8 @@
+namespace DALTATRO.Module.SBO.Enums
+{
+    public enum BoCheckDepositTypeEnum
+    {
+        cdtCashChecks = 0,
+        cdtPostdatedChecks = 1
+    }
+}

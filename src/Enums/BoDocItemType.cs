@@ -1,0 +1,8 @@
+namespace DALTATRO.Module.SBO.Enums
+{
+    public enum BoDocItemType
+    {
+        dit_Item=0,
+        dit_Resource=1
+    }
+}

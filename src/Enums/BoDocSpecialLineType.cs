@@ -1,0 +1,8 @@
+namespace DALTATRO.Module.SBO.Enums
+{
+    public enum BoDocSpecialLineType
+    {
+        dslt_Text=0,
+        dslt_Subtotal=1
+    }
+}

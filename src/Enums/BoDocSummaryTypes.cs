@@ -1,0 +1,9 @@
+namespace DALTATRO.Module.SBO.Enums
+{
+    public enum BoDocSummaryTypes
+    {
+        dNoSummary = 0,
+        dByItems = 1,
+        dByDocuments = 2
+    }
+}

@@ -1,0 +1,7 @@
+namespace DALTATRO.Module.SBO.Enums
+{
+    public enum BoDocWhsUpdateTypes
+    {
+        dwh_No=0,dwh_OrdersFromVendors=1,dwh_CustomerOrders=2,dwh_Consignment=3,dwh_Stock=4
+    }
+}

@@ -1,0 +1,10 @@
+namespace DALTATRO.Module.SBO.Enums
+{
+    public enum BoExpenseOperationTypeEnum
+    {
+        bo_ExpOpType_ProfessionalServices=0,
+        bo_ExpOpType_RentingAssets=1,
+        bo_ExpOpType_Others=2,
+        bo_ExpOpType_None=3
+    }
+}

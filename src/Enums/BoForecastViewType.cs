@@ -1,0 +1,7 @@
+namespace DALTATRO.Module.SBO.Enums
+{
+    public enum BoForecastViewType
+    {
+        fvtDaily = 0,fvtWeekly = 1,fvtMonthly=2
+    }
+}

@@ -1,0 +1,9 @@
+namespace DALTATRO.Module.SBO.Enums
+{
+    public enum BoGLMethods
+    {
+        glm_WH = 0, 
+        glm_ItemClass = 1,
+        glm_ItemLevel = 2
+    }
+}

@@ -1,0 +1,7 @@
+namespace DALTATRO.Module.SBO.Entities;
+
+public class AccountCategoryParams
+{
+    public int? CategoryCode { get; set; }
+    public string? CategoryName { get; set; }
+}

@@ -1,0 +1,7 @@
+namespace DALTATRO.Module.SBO.Entities;
+
+public class ActivityInstancesListParams
+{
+    public DateTime? StartDate { get; set; }
+    public int? InstanceCount { get; set; }
+}

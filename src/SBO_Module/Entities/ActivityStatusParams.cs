@@ -1,0 +1,6 @@
+namespace DALTATRO.Module.SBO.Entities;
+
+public class ActivityStatusParams
+{
+    public int? StatusId { get; set; }
+}

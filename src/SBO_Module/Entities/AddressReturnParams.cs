@@ -1,0 +1,6 @@
+namespace DALTATRO.Module.SBO.Entities;
+
+public class AddressReturnParams
+{
+    public string? FullAddress { get; set; }
+}
