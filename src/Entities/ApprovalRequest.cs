@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using DALTATRO.Extensions.Client.Models;
 using DALTATRO.Module.SBO.Enums;
 
 namespace DALTATRO.Module.SBO.Entities

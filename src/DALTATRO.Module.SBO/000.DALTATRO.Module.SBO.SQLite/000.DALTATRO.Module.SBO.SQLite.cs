@@ -378,4 +378,67 @@ namespace DALTATRO.Module.SBO.Entities
 		public List<DocExpenseTaxJurisdiction> DocExpenseTaxJurisdictions { get; set; }
 		public List<DocFreightEBooksDetail> DocFreightEBooksDetails { get; set; }
 	}
+
+	public class DocumentDistributedExpense
+	{
+		public int? ExpenseCode { get; set; }
+		public double? LineTotal { get; set; }
+		public double? LineTotalFC { get; set; }
+		public double? LineTotalSys { get; set; }
+		public double? PaidToDate { get; set; }
+		public double? PaidToDateFC { get; set; }
+		public double? PaidToDateSys { get; set; }
+		public string Remarks { get; set; }
+		public BoAdEpnsDistribMethods? DistributionMethod { get; set; }
+		public BoYesNoEnum? TaxLiable { get; set; }
+		public string VatGroup { get; set; }
+		public double? TaxPercent { get; set; }
+		public double? TaxSum { get; set; }
+		public double? TaxSumFC { get; set; }
+		public double? TaxSumSys { get; set; }
+		public double? DeductibleTaxSum { get; set; }
+		public double? DeductibleTaxSumFC { get; set; }
+		public double? DeductibleTaxSumSys { get; set; }
+		public BoYesNoEnum? AquisitionTax { get; set; }
+		public string TaxCode { get; set; }
+		public BoAdEpnsTaxTypes? TaxType { get; set; }
+		public double? TaxPaid { get; set; }
+		public double? TaxPaidFC { get; set; }
+		public double? TaxPaidSys { get; set; }
+		public double? EqualizationTaxPercent { get; set; }
+		public double? EqualizationTaxSum { get; set; }
+		public double? EqualizationTaxFC { get; set; }
+		public double? EqualizationTaxSys { get; set; }
+		public double? TaxTotalSum { get; set; }
+		public double? TaxTotalSumFC { get; set; }
+		public double? TaxTotalSumSys { get; set; }
+		public int? BaseDocEntry { get; set; }
+		public int? BaseDocLine { get; set; }
+		public int? BaseDocType { get; set; }
+		public int? BaseDocumentReference { get; set; }
+		public int? LineNum { get; set; }
+		public BoYesNoEnum? LastPurchasePrice { get; set; }
+		public BoStatus? Status { get; set; }
+		public BoYesNoEnum? Stock { get; set; }
+		public int? TargetAbsEntry { get; set; }
+		public int? TargetType { get; set; }
+		public BoYesNoEnum? WTLiable { get; set; }
+		public string DistributionRule { get; set; }
+		public string Project { get; set; }
+		public string DistributionRule2 { get; set; }
+		public string DistributionRule3 { get; set; }
+		public string DistributionRule4 { get; set; }
+		public string DistributionRule5 { get; set; }
+		public double? LineGross { get; set; }
+		public double? LineGrossSys { get; set; }
+		public double? LineGrossFC { get; set; }
+		public double? ExternalCalcTaxRate { get; set; }
+		public double? ExternalCalcTaxAmount { get; set; }
+		public double? ExternalCalcTaxAmountFC { get; set; }
+		public double? ExternalCalcTaxAmountSC { get; set; }
+		public BoYesNoEnum? CUSplit { get; set; }
+		public BoYesNoEnum? DocFreight { get; set; }
+		public List<DocExpenseTaxJurisdiction> DocExpenseTaxJurisdictions { get; set; }
+		public List<DocFreightEBooksDetail> DocFreightEBooksDetails { get; set; }
+	}
 }

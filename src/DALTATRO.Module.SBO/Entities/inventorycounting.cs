@@ -229,3 +229,15 @@ public class InventoryOpeningBalance
 	public int? AttachmentEntry { get; set; }
 	public List<InventoryOpeningBalanceLine> InventoryOpeningBalanceLines { get; set; }
 }
+
+public class InventoryOpeningBalanceLine
+{
+	public int? DocumentEntry { get; set; }
+	public int? LineNumber { get; set; }
+	public string ItemCode { get; set; }
+	public string ItemDescription { get; set; }
+	public string WarehouseCode { get; set; }
+	public int? BinEntry { get; set; }
+	public double? OpeningBalance { get; set; }
+	public double? Price { get; set; }
+}

@@ -1,4 +1,3 @@
-using DALTATRO.Extensions.Client.Models;
 using DALTATRO.Module.SBO.Enums;
 
 namespace DALTATRO.Module.SBO.Entities

@@ -1,0 +1,11 @@
+using DALTATRO.Module.SBO.Enums;
+
+namespace DALTATRO.Module.SBO.Entities
+{
+	public class TaxExtension
+	{
+		public BoYesNoEnum? SupportVAT { get; set; }
+		public string FormNumber { get; set; }
+		public string TransactionCategory { get; set; }
+	}
+}

@@ -1,0 +1,8 @@
+namespace DALTATRO.Module.SBO.Enums
+{
+    public enum FilterOperatorBOList
+    {
+        Equal,
+        Like
+    }
+}
