@@ -19,7 +19,8 @@ public class ServiceLayerModelTests
           "CardCode": "C20000", "DocTotal": 1250.5, "DocumentStatus": "bost_Open",
           "DocumentLines": [
             { "LineNum": 0, "ItemCode": "A00001", "Quantity": 4, "Price": 250.125, "WarehouseCode": "01",
-              "UseBaseUnits": "tYES",
+              "UseBaseUnits": "tYES", "BaseType": 23, "BaseEntry": 88, "BaseLine": 0,
+              "BatchNumbers": [ { "BatchNumber": "B-0412", "Quantity": 4 } ],
               "DocumentLinesBinAllocations": [
                 { "BinAbsEntry": 7, "Quantity": 3, "AllowNegativeQuantity": "tNO", "BinActionType": "batFromWarehouse", "BaseLineNumber": 0 },
                 { "BinAbsEntry": 9, "Quantity": 1, "AllowNegativeQuantity": "tNO", "BinActionType": "batFromWarehouse", "BaseLineNumber": 0 }
@@ -47,6 +48,8 @@ public class ServiceLayerModelTests
         Assert.Equal(new[] { "A00001", "A00002" }, order.DocumentLines.Select(l => l.ItemCode));
         Assert.Equal(250.125, order.DocumentLines[0].Price);
         Assert.Equal(BoYesNoEnum.tYES, order.DocumentLines[0].UseBaseUnits);
+        Assert.Equal(23, order.DocumentLines[0].BaseType);
+        Assert.Equal("B-0412", Assert.Single(order.DocumentLines[0].BatchNumbers).BatchNumber1);
         Assert.Equal(new int?[] { 7, 9 }, order.DocumentLines[0].DocumentLinesBinAllocations.Select(b => b.BinAbsEntry));
         Assert.Equal(BinActionTypeEnum.batFromWarehouse, order.DocumentLines[0].DocumentLinesBinAllocations[1].BinActionType);
         Assert.Null(order.DocumentLines[1].DocumentLinesBinAllocations);
@@ -59,6 +62,7 @@ public class ServiceLayerModelTests
 
         var written = JsonSerializer.Serialize(order, Options);
         Assert.Contains("\"ActiveForUpdate\":\"tYES\"", written);
+        Assert.Contains("\"BatchNumber\":\"B-0412\"", written);
         Assert.Equal(written, JsonSerializer.Serialize(JsonSerializer.Deserialize<Document>(written, Options), Options));
     }
 }

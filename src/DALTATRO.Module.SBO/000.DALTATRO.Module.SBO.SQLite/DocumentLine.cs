@@ -30,7 +30,7 @@ namespace DALTATRO.Module.SBO.Entities
 		public BoYesNoEnum? UseBaseUnits { get; set; }
 		public string MeasureUnit { get; set; }
 		public double? UnitsOfMeasurment { get; set; }
-		public InvBaseDocTypeEnum? BaseType { get; set; }
+		public int? BaseType { get; set; }
 		public int? BaseLine { get; set; }
 		public int? BaseEntry { get; set; }
 		public double? UnitPrice { get; set; }

@@ -1,9 +1,11 @@
 using System;
+using System.Text.Json.Serialization;
 
 namespace DALTATRO.Module.SBO.Entities
 {
 	public class BatchNumber
 	{
+		[JsonPropertyName("BatchNumber")]
 		public string BatchNumber1 { get; set; }
 		public string ManufacturerSerialNumber { get; set; }
 		public string InternalSerialNumber { get; set; }

@@ -1,4 +1,5 @@
 using DALTATRO.Module.SBO.Enums;
+using System.Text.Json.Serialization;
 
 namespace DALTATRO.Module.SBO.Entities
 {
@@ -6,6 +7,7 @@ namespace DALTATRO.Module.SBO.Entities
     {
         public int? TrackingNote { get; set; }
         public int? TrackingNoteLine { get; set; }
+        [JsonPropertyName("CCDNumber")]
         public string CCDNumber1 { get; set; }
         public double? Quantity { get; set; }
         public string CountryOfOrigin { get; set; }

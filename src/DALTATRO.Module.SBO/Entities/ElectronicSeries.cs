@@ -1,7 +1,10 @@
+using System.Text.Json.Serialization;
+
 namespace DALTATRO.Module.SBO.Entities
 {
     public class ElectronicSeries
     {
+        [JsonPropertyName("ElectronicSeries")]
         public int? ElectronicSeries1 { get; set; }
         public int? Series { get; set; }
         public string Name { get; set; }

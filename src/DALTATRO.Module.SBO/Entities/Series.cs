@@ -1,3 +1,5 @@
+using System.Text.Json.Serialization;
+
 namespace DALTATRO.Module.SBO.Entities
 {
     public class Series
@@ -14,6 +16,7 @@ namespace DALTATRO.Module.SBO.Entities
         public Enums.BoYesNoEnum? Locked { get; set; }
         public string? PeriodIndicator { get; set; }
         public string? Name { get; set; }
+        [JsonPropertyName("Series")]
         public int? Series1 { get; set; }
         public Enums.BoYesNoEnum? IsDigitalSeries { get; set; }
         public int? DigitNumber { get; set; }

@@ -1,4 +1,5 @@
 using DALTATRO.Module.SBO.Enums;
+using System.Text.Json.Serialization;
 
 namespace DALTATRO.Module.SBO.Entities;
 
@@ -20,6 +21,7 @@ public class Activity
     public string? DocEntry { get; set; } // The internal document number of the document that the activity applies to from OCLG.DocEntry
     public BoMsgPriorities? Priority { get; set; } // The priority of the activity from OCLG.Priority
     public string? Details { get; set; } // More detailed description of the activity from OCLG.Details
+    [JsonPropertyName("Activity")]
     public BoActivities? Activity1 { get; set; } // The type of the activity from OCLG.Action
     public int? ActivityType { get; set; } // The activity type from OCLG.CntctType
     public int? Location { get; set; } // The location where the activity takes place from OCLG.Location

@@ -1,4 +1,5 @@
 using DALTATRO.Module.SBO.Enums;
+using System.Text.Json.Serialization;
 
 namespace DALTATRO.Module.SBO.Entities
 {
@@ -6,6 +7,7 @@ namespace DALTATRO.Module.SBO.Entities
     {
         public int DmcId { get; set; }
 
+        [JsonPropertyName("DeterminationCriteria")]
         public string DeterminationCriteria1 { get; set; }
 
         public BoYesNoEnum? IsActive { get; set; }

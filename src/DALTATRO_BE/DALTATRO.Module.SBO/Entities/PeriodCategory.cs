@@ -1,6 +1,7 @@
 using DALTATRO.Module.SBO.Enums;
 using System;
 using System.Collections.Generic;
+using System.Text.Json.Serialization;
 
 namespace DALTATRO.Module.SBO.Entities
 {
@@ -11,6 +12,7 @@ namespace DALTATRO.Module.SBO.Entities
 
         public DateTime? BeginningofFinancialYear { get; set; }
 
+        [JsonPropertyName("PeriodCategory")]
         public string PeriodCategory1 { get; set; }
 
         public BoSubPeriodTypeEnum? SubPeriodType { get; set; }
